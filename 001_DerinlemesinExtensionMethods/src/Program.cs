@@ -62,13 +62,16 @@ namespace DerinlemesinExtensionMethods
             Queue<string> queue = new Queue<string>(list);
             // Both "Ahmet" entries must be dropped, since the list holds duplicates.
             IEnumerable<string> IEnumerableDizi = list.HaricindeKalanlar("Ahmet");
+            Console.WriteLine(String.Join(" ", IEnumerableDizi));
 
             IEnumerable<string> kuyruktaTutulanlarAhmetHaricindeKalanlar =
                                                 queue.HaricindeKalanlar("Ahmet");
+            Console.WriteLine(String.Join(" ", kuyruktaTutulanlarAhmetHaricindeKalanlar));
 
             // Both duplicate "Mehmet" entries are excluded as well.
             IEnumerable<string> mehmetBurakHaricindeKalanlar = 
                                                 list.HaricindeKalanlar("Mehmet");
+            Console.WriteLine(String.Join(" ", mehmetBurakHaricindeKalanlar));
 
 
         }
