@@ -69,9 +69,9 @@ namespace DerinlemesinExtensionMethods
             Console.WriteLine(String.Join(" ", kuyruktaTutulanlarAhmetHaricindeKalanlar));
 
             // Both duplicate "Mehmet" entries are excluded as well.
-            IEnumerable<string> mehmetBurakHaricindeKalanlar = 
+            IEnumerable<string> mehmetHaricindeKalanlar = 
                                                 list.HaricindeKalanlar("Mehmet");
-            Console.WriteLine(String.Join(" ", mehmetBurakHaricindeKalanlar));
+            Console.WriteLine(String.Join(" ", mehmetHaricindeKalanlar));
 
 
         }
