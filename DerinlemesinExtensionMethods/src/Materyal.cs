@@ -10,8 +10,8 @@ namespace DerinlemesinExtensionMethods
     static class Genisletme
     {
         /// <summary>
-        /// Never called through mtr.Katsayi(), because an instance member with the same name always
-        /// takes precedence; only an explicit Genisletme.Katsayi(mtr) call reaches it.
+        /// Reached through mtr.Katsayi() as well, because Katsayi on Materyal is a field and not a
+        /// method, so the call finds no instance method to take precedence.
         /// </summary>
         public static int Katsayi(this Materyal mtr)
         {

@@ -42,8 +42,7 @@ namespace DerinlemesinExtensionMethods
             string isim = "FreeLancer";
             Console.WriteLine(isim.GetTypeName());
 
-            // Boxing keeps the runtime type, so this prints the same result as the float on line
-            // 78.
+            // Boxing keeps the runtime type, so this prints the same result as the float below.
             object ztA = 3.14f;
             Console.WriteLine(ztA.GetTypeName());
 
